@@ -1,0 +1,9 @@
+namespace GameBase
+{
+    public class PlayerPropertyControlInterface
+    {
+        public class Power
+        {
+        }
+    }
+}
